@@ -10,6 +10,14 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class ChildLayout : UserControl {
 
+		private ContentRegion _Head;
+		private ContentRegion _ParentHead;
+		private Literal _Left;
+		private ContentRegion _Main;
+		private ContentRegion _Right;
+		private ContentRegion _Child;
+		private Wilson.MasterPages.MasterPage _ChildMaster;
+
 		public ChildLayout() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

@@ -10,6 +10,8 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class HomePage : Page {
 
+		private Wilson.MasterPages.MasterPage _MasterPage;
+
 		public HomePage() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

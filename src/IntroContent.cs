@@ -9,6 +9,11 @@ using System.Web.UI.HtmlControls;
 namespace MasterPages {
 	public partial class IntroContent : Page {
 
+		private Wilson.MasterPages.MasterPage _MasterPage;
+		private TextBox _TestValue;
+		private Button _Submit;
+		private Literal _Result;
+
 		public IntroContent() {
 			this.Init += new EventHandler(Page_Init);
 			this.Load += new EventHandler(Page_Load);

@@ -10,6 +10,8 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class IntroLayout : UserControl {
 
+		private ContentRegion _Main;
+
 		public IntroLayout() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

@@ -10,6 +10,11 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class MultipleRegions : UserControl {
 
+		private ContentRegion _Main;
+		private ContentRegion _Head;
+		private Literal _Left;
+		private ContentRegion _Right;
+
 		public MultipleRegions() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

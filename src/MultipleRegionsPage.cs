@@ -10,6 +10,13 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class MultipleRegionsPage : Page {
 
+		private Wilson.MasterPages.MasterPage _MasterPage;
+		private TextBox _TestValue;
+		private Button _Submit;
+		private Literal _Result;
+		private ContentRegion _Head;
+		private ContentRegion _Right;
+
 		public MultipleRegionsPage() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

@@ -10,6 +10,14 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class NestedLayouts : Page {
 
+		private bool _firstControlParsed;
+		private Wilson.MasterPages.MasterPage _MasterPage;
+		private TextBox _TestValue;
+		private Button _Submit;
+		private Literal _Result;
+		private ContentRegion _Head;
+		private ContentRegion _Right;
+
 		public NestedLayouts() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);

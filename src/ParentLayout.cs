@@ -10,6 +10,9 @@ using Wilson.MasterPages;
 namespace MasterPages {
 	public partial class ParentLayout : UserControl {
 
+		private ContentRegion _Child;
+		private ContentRegion _ParentHead;
+
 		public ParentLayout() {
 			this.Load += new EventHandler(Page_Load);
 			this.Init += new EventHandler(Page_Init);
